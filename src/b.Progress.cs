@@ -1,0 +1,6 @@
+namespace b.Progress
+{
+	internal enum State
+	{
+	}
+}

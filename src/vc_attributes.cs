@@ -1,0 +1,10 @@
+namespace vc_attributes
+{
+	internal enum AccessType
+	{
+	}
+
+	internal enum YesNoMaybe
+	{
+	}
+}
