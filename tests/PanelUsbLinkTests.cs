@@ -41,4 +41,28 @@ public unsafe class PanelUsbLinkTests
 
 		Assert.True(Open(1, &driverInstalled) == null);
 	}
+
+	[Fact]
+	public void Board0KeepsWrittenBytesUntilTheyAreRead()
+	{
+		int driverInstalled = 0;
+		Module1.hUSB = Open(0, &driverInstalled);
+		uint written = 0;
+		foreach (byte[] packet in new[] { new byte[] { 1, 2 }, new byte[] { 3 } })
+			fixed (byte* bytes = packet)
+				Module1.WriteUSBPacket(Module1.hUSB, bytes, (uint)packet.Length, &written);
+
+		byte[] buffer = new byte[2];
+		uint read = 0;
+		fixed (byte* bytes = buffer)
+		{
+			Assert.Equal(0u, Module1.ReadUSBPacket(Module1.hUSB, bytes, 2, &read, 1000, null));
+			Assert.Equal(new byte[] { 1, 2 }, buffer.Take((int)read).ToArray());
+			Assert.Equal(0u, Module1.ReadUSBPacket(Module1.hUSB, bytes, 2, &read, 1000, null));
+			Assert.Equal(new byte[] { 3 }, buffer.Take((int)read).ToArray());
+			Assert.Equal(258u, Module1.ReadUSBPacket(Module1.hUSB, bytes, 2, &read, 1000, null));
+		}
+		Module1.TerminateDevice(Module1.hUSB);
+		Module1.hUSB = null;
+	}
 }

@@ -1,8 +1,9 @@
 /*
  * Stand-in for the panel's USB driver DLL (lmusbdll.dll) and its board, which these machines lack.
  * It exports the four functions that Module1 imports by ordinal, with Module1's signatures, and acts
- * as a loopback board: board 0 is there, a packet written to it is kept and read back, and no other
- * board is. Module1.dll.config beside this file maps the ordinals to these names.
+ * as a loopback board: board 0 is there, the bytes written to it are kept in order until they are
+ * read back, and no other board is. Module1.dll.config beside this file maps the ordinals to these
+ * names.
  */
 #include <stdlib.h>
 #include <string.h>
@@ -34,14 +35,13 @@ void *STDCALL InitializeDeviceByIndex(unsigned short vid, unsigned short pid, vo
 int STDCALL WriteUSBPacket(void *handle, unsigned char *data, unsigned int length, unsigned int *written)
 {
 	board *b = handle;
-	unsigned char *packet = malloc(length ? length : 1);
+	unsigned char *packet = realloc(b->packet, b->length + length + 1);
 	if (!packet)
 		return 0;
 	if (length)
-		memcpy(packet, data, length);
-	free(b->packet);
+		memcpy(packet + b->length, data, length);
 	b->packet = packet;
-	b->length = length;
+	b->length += length;
 	b->waiting = 1;
 	*written = length;
 	return 1;
@@ -57,7 +57,9 @@ unsigned int STDCALL ReadUSBPacket(void *handle, unsigned char *buffer, unsigned
 	*read = b->length < size ? b->length : size;
 	if (*read)
 		memcpy(buffer, b->packet, *read);
-	b->waiting = 0;
+	b->length -= *read;
+	memmove(b->packet, b->packet + *read, b->length);
+	b->waiting = b->length != 0;
 	return 0;
 }
 
