@@ -1,14 +1,10 @@
 using System;
-using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
-using System.Runtime.Versioning;
 using System.Security;
-using System.Windows.Forms;
 using a;
 using b.Progress;
-using Microsoft.VisualC;
 using std;
 using vc_attributes;
 using facet = std.locale.facet;
