@@ -3514,7 +3514,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("lmusbdll.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "#5", SetLastError = true)]
-	public static unsafe extern void* InitializeDeviceByIndex(ushort p0, ushort p1, _GUID* p2, uint p3, int p4, int* p5);
+	public static unsafe extern void* InitializeDeviceByIndex(ushort vid, ushort pid, _GUID* guid, uint index, int openDataEndpoints, int* driverInstalled);
 
 	/// <summary>
 	/// The returned value is a thread handle held in a uint, and zero means the thread was not
@@ -3534,7 +3534,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("lmusbdll.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "#2", SetLastError = true)]
-	public static unsafe extern int TerminateDevice(void* p0);
+	public static unsafe extern int TerminateDevice(void* handle);
 
 	/// <summary>
 	/// The fourth argument receives the number of bytes actually read, which can be fewer than the
@@ -3542,7 +3542,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("lmusbdll.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "#4", SetLastError = true)]
-	public static unsafe extern uint ReadUSBPacket(void* p0, byte* p1, uint p2, uint* p3, uint p4, void* p5);
+	public static unsafe extern uint ReadUSBPacket(void* handle, byte* buffer, uint size, uint* read, uint timeout, void* breakEvent);
 
 	/// <summary>
 	/// This ends the calling thread at once. Only a thread that _beginthreadex started should call
@@ -3558,5 +3558,5 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("lmusbdll.dll", CallingConvention = CallingConvention.StdCall, EntryPoint = "#3", SetLastError = true)]
-	public static unsafe extern int WriteUSBPacket(void* p0, byte* p1, uint p2, uint* p3);
+	public static unsafe extern int WriteUSBPacket(void* handle, byte* data, uint length, uint* written);
 }
